@@ -6,13 +6,14 @@ var server = new BLServerConfiguration { ServerURL = "http://localhost:8080/bl",
 var request = new BLRequestContext { ContextUser = server.ContextUser, ContextPassword = server.ContextPassword, ServiceContext = server.ServiceContext, MaxRows = 100, MaxWaitInSeconds = 30 };
 
 int found = 250;
+bool exceeded = found > request.MaxRows;
 var info = new BLResponseInfo
 {
     Operation = "ListOrders",
     ServiceContext = request.ServiceContext,
     TotalRowsCount = found,
-    IsMaxRowsExceeded = found > request.MaxRows,
-    IsError = found > request.MaxRows,
+    IsMaxRowsExceeded = exceeded,
+    IsError = exceeded,
     ErrorCode = "MAX_ROWS",
     ErrorText = $"{found} rows found, at most {request.MaxRows} allowed"
 };
