@@ -2,8 +2,23 @@
 using System;
 using BLServicesBaseInterfaces;
 
-var server = new BLServerConfiguration { ServerURL = "http://localhost:8080/bl", ContextUser = "demo", ContextPassword = "secret", ServiceContext = "Orders", LanguageISO = "en", Timeout = 30 };
-var request = new BLRequestContext { ContextUser = server.ContextUser, ContextPassword = server.ContextPassword, ServiceContext = server.ServiceContext, MaxRows = 100, MaxWaitInSeconds = 30 };
+var server = new BLServerConfiguration
+{
+    ServerURL = "http://localhost:8080/bl",
+    ContextUser = "demo",
+    ContextPassword = "secret",
+    ServiceContext = "Orders",
+    LanguageISO = "en",
+    Timeout = 30
+};
+var request = new BLRequestContext
+{
+    ContextUser = server.ContextUser,
+    ContextPassword = server.ContextPassword,
+    ServiceContext = server.ServiceContext,
+    MaxRows = 100,
+    MaxWaitInSeconds = 30
+};
 
 int found = 250;
 bool exceeded = found > request.MaxRows;
